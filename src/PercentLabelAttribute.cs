@@ -1,0 +1,12 @@
+using Sirenix.OdinInspector;
+using System;
+
+namespace elrira.OdinCompositeAttributes
+{
+    /// <summary>
+    /// Odin copies attributes listed beside IncludeMyAttributes onto each member tagged
+    /// PercentLabel.
+    /// </summary>
+    [IncludeMyAttributes]
+    public class PercentLabelAttribute : Attribute { }
+}

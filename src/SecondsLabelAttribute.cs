@@ -1,0 +1,11 @@
+using Sirenix.OdinInspector;
+using System;
+
+namespace elrira.OdinCompositeAttributes
+{
+    /// <summary>
+    /// Every attribute placed beside IncludeMyAttributes applies to members tagged SecondsLabel.
+    /// </summary>
+    [IncludeMyAttributes]
+    public class SecondsLabelAttribute : Attribute { }
+}
