@@ -8,5 +8,6 @@ namespace elrira.OdinCompositeAttributes
     /// ExtractContent.
     /// </summary>
     [IncludeMyAttributes]
+    [InlineProperty, HideLabel]
     public class ExtractContent : Attribute { }
 }

@@ -7,6 +7,7 @@ namespace elrira.OdinCompositeAttributes
     /// Attributes stacked here with IncludeMyAttributes reach every member tagged NormalPercentage.
     /// </summary>
     [IncludeMyAttributes]
+    [PropertyRange(0, 1)]
     public class NormalPercentageAttribute : Attribute
     {
     }

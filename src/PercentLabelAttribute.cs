@@ -8,5 +8,6 @@ namespace elrira.OdinCompositeAttributes
     /// PercentLabel.
     /// </summary>
     [IncludeMyAttributes]
+    [SuffixLabel("%")]
     public class PercentLabelAttribute : Attribute { }
 }

@@ -7,5 +7,6 @@ namespace elrira.OdinCompositeAttributes
     /// Every attribute placed beside IncludeMyAttributes applies to members tagged SecondsLabel.
     /// </summary>
     [IncludeMyAttributes]
+    [SuffixLabel("seconds")]
     public class SecondsLabelAttribute : Attribute { }
 }
